@@ -25,9 +25,9 @@ namespace Pets
         /// members changes what stored numbers mean.
         /// </summary>
         [Serializable]
-        public enum AnimalType { Dog, Cat, Horse, Rabbit } //dog = 0, cat = 1, horse = 2, rabbit = 3
+        public enum AnimalType { Dog, Cat, Horse, Rabbit, Bird } //dog = 0, cat = 1, horse = 2, rabbit = 3, bird = 4
         [Serializable]
-        public enum Food { Hay, Chum, Milk}
+        public enum Food { Hay, Chum, Milk, BirdSeeds}
 
         private string name;
         private int age;

@@ -39,19 +39,19 @@ namespace MoqDLLTests
             lstPets = new List<Pet>();
 
             p.Age = 20;
-            p.CanEat = new List<Pet.Food> {Pet.Food.A};
+            p.CanEat = new List<Pet.Food> {Pet.Food.Hay};
             p.Name = "TopCat";
-            p.TypeOfAnimal = Pet.AnimalType.FELINE;
+            p.TypeOfAnimal = Pet.AnimalType.Cat;
             lstPets.Add(p);
 
             // Both list entries refer to this one object, so after these lines both read as
-            // TopDog, age 10, eating D and A.
+            // TopDog, age 10, eating Milk and Hay.
             p.Age = 10;
             p.CanEat.Clear();
-            p.CanEat.Add(Pet.Food.D);
-            p.CanEat.Add(Pet.Food.A);
+            p.CanEat.Add(Pet.Food.Milk);
+            p.CanEat.Add(Pet.Food.Hay);
             p.Name = "TopDog";
-            p.TypeOfAnimal = Pet.AnimalType.CANINE;
+            p.TypeOfAnimal = Pet.AnimalType.Dog;
             lstPets.Add(p);
 
         }

@@ -35,7 +35,7 @@ namespace MoqTests.ServiceTests
 
             animal.Age = 20;
             animal.CanEat = new List<Pet.Food>();
-            animal.CanEat.Add(Pet.Food.Cat);
+            animal.CanEat.Add(Pet.Food.Chum);
             animal.Name = "TopCat";
             animal.TypeOfAnimal = Pet.AnimalType.Dog;
 
@@ -44,8 +44,8 @@ namespace MoqTests.ServiceTests
 
             animal.Age = 10;
             animal.CanEat.Clear();
-            animal.CanEat.Add(Pet.Food.Bird);
-            animal.CanEat.Add(Pet.Food.Cat);
+            animal.CanEat.Add(Pet.Food.BirdSeeds);
+            animal.CanEat.Add(Pet.Food.Chum);
             animal.Name = "TopDog";
             animal.TypeOfAnimal = Pet.AnimalType.Cat;
 
@@ -229,9 +229,9 @@ namespace MoqTests.ServiceTests
             // Arrange.
             var called = false;
             AsyncCallback asyncCallback = CallBackMethod;
-            // Overwrites the shared fixture field with a strict mock. Tests that run after this
-            // one use it, so test order affects their behaviour.
-            mockServiceAsync = new Mock<IPetsControllerAsync>(MockBehavior.Strict);
+            // A strict mock local to this test, so the fixture's shared mock that later tests use
+            // is left as it was.
+            var mockServiceAsync = new Mock<IPetsControllerAsync>(MockBehavior.Strict);
 
             mockServiceAsync.Setup(o => o.BeginGetAllPetsByAge(It.IsAny<int>(), It.IsAny<AsyncCallback>(), It.IsAny<object>()))
                   .Returns(() => new Mock<IAsyncResult>().Object)
@@ -240,12 +240,14 @@ namespace MoqTests.ServiceTests
                       // Registered only when Begin is invoked. Before that, a call to End on the
                       // strict mock throws.
                       mockServiceAsync.Setup(os => os.EndGetAllPetsByAge(It.IsAny<IAsyncResult>()))
-                      .Callback(() => called = true);
+                      .Callback(() => called = true)
+                      .Returns(lstPets.ToArray());
                   });
 
             // Act.
             IPetsControllerAsync testobj = mockServiceAsync.Object;
-            testobj.BeginGetAllPetsByAge(10, asyncCallback, new object());
+            IAsyncResult asyncResult = testobj.BeginGetAllPetsByAge(10, asyncCallback, new object());
+            testobj.EndGetAllPetsByAge(asyncResult);
 
             // Assert.
             Assert.IsTrue(called);
