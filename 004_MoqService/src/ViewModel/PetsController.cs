@@ -34,6 +34,7 @@ namespace MoqService.ViewModel
             Pet pet = new Pet();
             List<Pet> pets = new List<Pet>();
             pet.Age = 10;
+            pet.CanEat = new List<Pet.Food>();
             pet.CanEat.Add(Pet.Food.BirdSeeds);
             pet.Name = "Jumper";
             pet.TypeOfAnimal = Pet.AnimalType.Bird;
@@ -95,10 +96,8 @@ namespace MoqService.ViewModel
         public int GetKennelNumberFromDatabase()
         { 
 
-            // Builds its own DatabaseController, so the injected dependency is not used here; 4
-            // kennels gives 20.
-            DatabaseController databaseController = new DatabaseController();
-            return databaseController.NumberOfKennelsInDatabase() * 5;
+            // Uses the injected database controller; 4 kennels gives 20.
+            return iDatabaseController.NumberOfKennelsInDatabase() * 5;
         }
 
         public DateTime GetCurrentDateTime()
