@@ -156,6 +156,7 @@ namespace MoqTests.ServiceTests
             // Calls the real service through the configured client endpoint rather than the mock.
             // The ages 7, 3 and 5 sum to 15, which gives an average of 15 / 3 = 5.
             double avgAge = actual.GetAverageAgeForAnimals(ageList.ToArray());
+            actual.Close();
 
             // Assert.
             Assert.IsTrue(avgAge == 5);
