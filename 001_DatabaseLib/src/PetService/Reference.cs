@@ -22,8 +22,6 @@ namespace DatabaseLib.PetService {
         
         private DatabaseLib.PetService.Pet.AnimalType TypeOfAnimalk__BackingFieldField;
         
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChanged1;
-        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -86,33 +84,10 @@ namespace DatabaseLib.PetService {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged2;
-                PropertyChanged2 = this.PropertyChanged1;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged3;
-                do {
-                    PropertyChanged3 = PropertyChanged2;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChanged4 = ((System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Combine(PropertyChanged3, value)));
-                    PropertyChanged2 = System.Threading.Interlocked.CompareExchange(ref this.PropertyChanged1, PropertyChanged4, PropertyChanged3);
-                } while ((
-                            (object)(PropertyChanged2) != (object)(PropertyChanged3)));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged2;
-                PropertyChanged2 = this.PropertyChanged1;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged3;
-                do {
-                    PropertyChanged3 = PropertyChanged2;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChanged4 = ((System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Remove(PropertyChanged3, value)));
-                    PropertyChanged2 = System.Threading.Interlocked.CompareExchange(ref this.PropertyChanged1, PropertyChanged4, PropertyChanged3);
-                } while ((
-                            (object)(PropertyChanged2) != (object)(PropertyChanged3)));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged1;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }

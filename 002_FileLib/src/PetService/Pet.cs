@@ -17,8 +17,6 @@ namespace FileLib.PetService
 
         private FileLib.PetService.Pet.AnimalType TypeOfAnimalk__BackingFieldField;
 
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
-
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData
         {
@@ -100,37 +98,11 @@ namespace FileLib.PetService
             }
         }
 
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged
-        {
-            add
-            {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventHandler = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventHandler2;
-                do
-                {
-                    PropertyChangedEventHandler2 = PropertyChangedEventHandler;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Combine(PropertyChangedEventHandler2, value);
-                    PropertyChangedEventHandler = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChangedEvent, value2, PropertyChangedEventHandler2);
-                }
-                while ((object)PropertyChangedEventHandler != (object)PropertyChangedEventHandler2);
-            }
-            remove
-            {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventHandler = this.PropertyChangedEvent;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventHandler2;
-                do
-                {
-                    PropertyChangedEventHandler2 = PropertyChangedEventHandler;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Remove(PropertyChangedEventHandler2, value);
-                    PropertyChangedEventHandler = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChangedEvent, value2, PropertyChangedEventHandler2);
-                }
-                while ((object)PropertyChangedEventHandler != (object)PropertyChangedEventHandler2);
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
         protected void RaisePropertyChanged(string propertyName)
         {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null))
             {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
