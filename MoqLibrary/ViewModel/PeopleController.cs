@@ -19,10 +19,10 @@ namespace MoqLibrary.ViewModel
         {
             // The list always holds exactly one default person, so callers never see an empty
             // list.
-            List<People> Person = new List<People>();
-            People Person2 = new People();
-            Person.Add(Person2);
-            return Person;
+            List<People> AllPeople = new List<People>();
+            People Person = new People();
+            AllPeople.Add(Person);
+            return AllPeople;
         }
     }
 }

@@ -89,10 +89,10 @@ namespace MoqTests.ServiceTests
 
             // Act.
             IPetsController mockObject = this.mockService.Object;
-            int numberList = mockObject.NumberOfDogs();
+            int numberOfDogs = mockObject.NumberOfDogs();
 
             // Assert.
-            Assert.IsTrue(numberList == 10);
+            Assert.IsTrue(numberOfDogs == 10);
         }
 
         [Test(Description = "Test for an exception")]
@@ -236,7 +236,7 @@ namespace MoqTests.ServiceTests
 
             mockServiceAsync.Setup(o => o.BeginGetAllPetsByAge(It.IsAny<int>(), It.IsAny<AsyncCallback>(), It.IsAny<object>()))
                   .Returns(() => new Mock<IAsyncResult>().Object)
-                  .Callback<int, AsyncCallback, object>((orderId, callback, asyncState) =>
+                  .Callback<int, AsyncCallback, object>((age, callback, asyncState) =>
                   {
                       // Registered only when Begin is invoked. Before that, a call to End on the
                       // strict mock throws.
